@@ -22,10 +22,10 @@ public class parkingspot : MonoBehaviour
         if (trailerWheels)
         {
             TrailerParkingBounds = gameObject.collider.bounds;
-            GameObject[] obj = GameObject.FindGameObjectsWithTag("sensor");
-			for (int i=0; i<obj.Length; ++i)
+            GameObject[] sensors = GameObject.FindGameObjectsWithTag("sensor");
+			for (int i=0; i<sensors.Length; ++i)
 			{
-				if(TrailerParkingBounds.Contains(obj[i].transform.position)) pointsInBounds++;
+				if(TrailerParkingBounds.Contains(sensors[i].transform.position)) pointsInBounds++;
 			}
 			if(pointsInBounds >= 5)
 			{
