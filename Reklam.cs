@@ -18,7 +18,7 @@ public class Reklam : MonoBehaviour
 		reklamObjesi = new InterstitialAd("YOUR_AD_UNIT_ID");
 		
 		// OnAdClosed eventi için method bağlanıyor
-		reklamObjesi.AdClosed += new System.EventHandler<System.EventArgs>(YeniReklamAl);
+		reklamObjesi.AdClosed += YeniReklamAl;
 
 		// İlk reklamı edin
 		YeniReklamAl (null, null);
