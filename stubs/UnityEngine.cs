@@ -9,7 +9,7 @@ namespace UnityEngine
 	public struct Vector3
 	{
 		public float x, y, z;
-		public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
+		public float magnitude => System.MathF.Sqrt(x * x + y * y + z * z);
 	}
 
 	public struct Bounds
